@@ -1,0 +1,319 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+
+namespace HpCloudConfig.tool
+{
+    /// <summary>
+    /// TextBox内容输入设置
+    /// </summary>
+    public class InputUtil
+    {
+        /// <summary>
+        /// 指定一个TextBox的最小输入数值
+        /// </summary>
+        /// <param name="textBox"></param>
+        /// <param name="MinVal"></param>
+        public static void TextBoxMinNum(TextBox textBox, int MinVal)
+        {
+            // Clamps only when focus leaves, so a value can pass below MinVal while it is being
+            // typed. Text must parse as an int here. An empty box becomes "0" first, so with
+            // MinVal 10 an empty box ends as "10".
+            textBox.LostFocus += (sender, e) =>
+             {
+                 if (textBox.Text == "") textBox.Text = 0.ToString();
+                 int value = int.Parse(textBox.Text);
+                 if (value < MinVal)
+                 {
+                     textBox.Text = MinVal.ToString();
+                 }
+                 textBox.SelectionStart = textBox.Text.Length;
+             };
+        }
+        public static void TextBoxMinNum(Sunny.UI.UITextBox textBox, int MinVal)
+        {
+            textBox.LostFocus += (sender, e) =>
+            {
+                // Unlike the TextBox overload, an empty box goes straight to MinVal.
+                if (textBox.Text == "") textBox.Text = MinVal.ToString();
+                int value = int.Parse(textBox.Text);
+                if (value < MinVal)
+                {
+                    textBox.Text = MinVal.ToString();
+                }
+                textBox.SelectionStart = textBox.Text.Length;
+            };
+        }
+        /// <summary>
+        /// 指定一个TextBox的最大输入数值
+        /// </summary>
+        /// <param name="textBox"></param>
+        /// <param name="MaxVal"></param>
+        public static void TextBoxMaxNum(TextBox textBox, int MaxVal)
+        {
+            // Runs on every change. Reassigning Text raises TextChanged again and drops leading
+            // zeros, e.g. "007" becomes "7".
+            textBox.TextChanged += (sender, e) =>
+             {
+                 if (textBox.Text == "") textBox.Text = 0.ToString();
+                 int value = int.Parse(textBox.Text);
+                 textBox.Text = value.ToString();
+                 if (value > MaxVal)
+                 {
+                     // Over the limit, the text is cut to one digit fewer than MaxVal has: with
+                     // MaxVal 255, "300" becomes "30".
+                     textBox.Text = textBox.Text.Remove(MaxVal.ToString().Length - 1);
+                     textBox.SelectionStart = textBox.Text.Length;
+                 }
+             };
+        }
+        public static void TextBoxMaxNum(Sunny.UI.UITextBox textBox, int MaxVal)
+        {
+            textBox.TextChanged += (sender, e) =>
+            {
+                Console.WriteLine("TextBoxMaxNum");
+                if (textBox.Text == "") textBox.Text = 0.ToString();
+                int value = int.Parse(textBox.Text);
+                textBox.Text = value.ToString();
+                if (value > MaxVal)
+                {
+                    // Over the limit the value is replaced by MaxVal, e.g. with MaxVal 65535,
+                    // "70000" becomes "65535".
+                    textBox.Text = MaxVal.ToString();
+                }
+                textBox.SelectionStart = textBox.Text.Length;
+            };
+        }
+
+        /// <summary>
+        /// 指定TextBox只能输入整形数值，不支持小数点
+        /// </summary>
+        public static void InputOnlyNum(TextBox textBox)
+        {
+            textBox.KeyPress += (sender, e) =>
+            {
+                // Key 8 is Backspace. Char.IsNumber also accepts non-ASCII digits, so those get
+                // through as well.
+                if (!Char.IsNumber(e.KeyChar) && e.KeyChar != 8)
+                    e.Handled = true;
+            };
+        }
+
+        public static void InputOnlyNum(Sunny.UI.UITextBox textBox)
+        {
+            textBox.KeyPress += (sender, e) =>
+            {
+                if (!Char.IsNumber(e.KeyChar) && e.KeyChar != 8)
+                    e.Handled = true;
+            };
+        }
+
+        public static void InputOnlyHex(Sunny.UI.UITextBox textBox)
+        {
+            textBox.KeyPress += (sender, e) =>
+            {
+                // Keys 8 and 127 are Backspace and Delete. Everything outside 0-9, A-F and a-f is
+                // refused.
+                if (!(e.KeyChar >= '0' && e.KeyChar <= '9' || e.KeyChar >= 'A' && e.KeyChar <= 'F' || e.KeyChar >= 'a' && e.KeyChar <= 'f' || e.KeyChar == 8 || e.KeyChar == 127))
+                    e.Handled = true;
+                // Typed a to f are passed on as A to F.
+                e.KeyChar = Convert.ToChar(e.KeyChar.ToString().ToUpper());
+            };
+        }
+
+        /// <summary>
+        /// 输入所有字符
+        /// </summary>
+        /// <param name="textBox"></param>
+        public static void InputAll(Sunny.UI.UITextBox textBox)
+        {
+            // This only clears a block set by handlers attached earlier. A handler attached later
+            // can still set Handled again.
+            textBox.KeyPress += (sender, e) =>
+            {
+                e.Handled = false;
+            };
+        }
+
+        /// <summary>
+        /// 不输入汉字
+        /// </summary>
+        public static void InputNotHanzi(Sunny.UI.UITextBox textBox)
+        {
+            textBox.KeyPress += (sender, e) =>
+            {
+                // Only printable ASCII '!' to '~' is allowed, so space is refused too.
+                if (!(e.KeyChar >= '!' && e.KeyChar <= '~' || e.KeyChar == 8 || e.KeyChar == 127))
+                {
+                    e.Handled = true;
+                }
+            };
+            // Pasted text is cleaned as well: every char outside codes 33 to 126 is removed.
+            textBox.TextChanged += (sender, e) =>
+            {
+                string oldString = textBox.Text;
+                StringBuilder sb = new StringBuilder();
+                foreach (char c in oldString.ToCharArray())
+                {
+                    int code = (int)c;
+                    if (code >= 33 && code <= 126)
+                    {
+                        if (code > 65280 && code < 65375)
+                            sb.Append((char)(c - 65248));
+                        else if (code == 12288)
+                            continue;
+                        else if (code == 12290)
+                            continue;
+                        else
+                            sb.Append(c);
+                    }
+                }
+                // Setting Text raises TextChanged again. The second pass finds nothing to remove,
+                // so it stops there.
+                textBox.Text = sb.ToString();
+                textBox.SelectionStart = textBox.Text.Length;
+            };
+        }
+        public static void InputNotHanzi2(Sunny.UI.UITextBox textBox)
+        {
+            textBox.KeyPress += (sender, e) =>
+            {
+                // Same as InputNotHanzi, but Enter is also accepted.
+                if (!(e.KeyChar >= '!' && e.KeyChar <= '~' || e.KeyChar == 8 || e.KeyChar == 127||e.KeyChar=='\r'))
+                {
+                    e.Handled = true;
+                }
+            };
+            textBox.TextChanged += (sender, e) =>
+            {
+                string oldString = textBox.Text;
+                StringBuilder sb = new StringBuilder();
+                foreach (char c in oldString.ToCharArray())
+                {
+                    int code = (int)c;
+                    // CR (13) and LF (10) are kept too, so line breaks survive.
+                    if (code >= 33 && code <= 126 || code == 13||code==10)
+                    {
+                        if (code > 65280 && code < 65375)
+                            sb.Append((char)(c - 65248));
+                        else if (code == 12288)
+                            continue;
+                        else if (code == 12290)
+                            continue;
+                        else
+                            sb.Append(c);
+                    }
+                }
+                textBox.Text = sb.ToString();
+                textBox.SelectionStart = textBox.Text.Length;
+            };
+        }
+
+        /// <summary>
+        /// 通过正则表达式限制只能输入数字，最小值，最大值 长度为maxLength
+        /// </summary>
+        /// <param name="textBox"></param>
+        /// <param name="MinVal"></param>
+        /// <param name="MaxVal"></param>
+        public static void TextBoxMinMaxNum(Sunny.UI.UITextBox textBox, int MinVal, int MaxVal, int maxLength)
+        {
+            // An empty box is left empty here, unlike TextBoxMinNum.
+            textBox.LostFocus += (sender, e) =>
+            {
+                if (textBox.Text == "") return;
+                int value = int.Parse(textBox.Text);
+                if (value < MinVal)
+                {
+                    textBox.Text = MinVal.ToString();
+                }
+                textBox.SelectionStart = textBox.Text.Length;
+            };
+            // Keeps digits only, caps at MaxVal, then cuts to maxLength.
+            textBox.TextChanged += (sender, e) =>
+            {
+                if (textBox.Text == "") return;
+                StringBuilder sb = new StringBuilder();
+                string oldString = textBox.Text;
+                foreach (char c in oldString.ToCharArray())
+                {
+                    int code = (int)c;
+                    if (code >= 48 && code <= 57)
+                    {
+                        sb.Append(c);
+                    }
+                }
+                Console.WriteLine(sb.ToString());
+                string num1 = sb.ToString();
+                // Nine digits at most keeps int.Parse below int.MaxValue (999,999,999 <
+                // 2,147,483,647).
+                num1 = num1.Length > 9 ? num1.Substring(0, 9) : num1;
+                string num = "";
+                if (num1.Length > 0)
+                {
+                    try
+                    {
+                        int value = int.Parse(num1);
+                        // Leading zeros vanish through the parse: "0080" becomes "80". With MaxVal
+                        // 65535, "70000" becomes "65535".
+                        num = value <= MaxVal ? value.ToString() ?? "" : MaxVal.ToString() ?? "";
+                    }catch(Exception ex)
+                    {
+                        Console.WriteLine(ex.Message);
+                        num = "";
+                    }
+                }
+                textBox.Text = (num.Length > maxLength) ? num.Substring(0, maxLength) : num;
+                // The caret is moved to the end only when the value equals MaxVal.
+                if (MaxVal.ToString().Equals(textBox.Text))
+                {
+                    textBox.SelectionStart = textBox.Text.Length;
+                }
+            };
+            textBox.KeyPress += (sender, e) =>
+            {
+                if (!Char.IsNumber(e.KeyChar) && e.KeyChar != 8)
+                    e.Handled = true;
+            };
+        }
+        /// <summary>
+        /// Same cleanup as TextBoxMinMaxNum's TextChanged, but the result is returned instead of
+        /// assigned. Leading zeros are skipped before parsing, so "000" gives "".
+        /// </summary>
+        static string OnlyNum(string s, int maxLength,int MaxVal)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in s.ToCharArray())
+            {
+                int code = (int)c;
+                if (code >= 48 && code <= 57)
+                {
+                    if (sb.Length==0 && code == 48)
+                    {
+                        continue;
+                    }
+                    sb.Append(c);
+                }
+            }
+            Console.WriteLine(sb.ToString());
+            string num1 = sb.ToString();
+            num1 = num1.Length > 9 ? num1.Substring(0, 9) : num1;
+            string num = "";
+            if (num1.Length > 0)
+            {
+                try
+                {
+                    int value = int.Parse(num1);
+                    num = value <= MaxVal ? value.ToString() ?? "" : MaxVal.ToString() ?? "";
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine(ex.Message);
+                    num = "";
+                }
+            }
+            return (num.Length > maxLength) ? num.Substring(0, maxLength) : num;
+        }
+    }
+}
