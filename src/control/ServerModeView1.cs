@@ -332,10 +332,10 @@ namespace HpCloudConfig.control
 
             MaxClientTbox.Text = 1.ToString();
             MaxModeCbox.SelectedIndex = 0;
-            LocalPortTbox.Text = 1024.ToString();
-            // The protocol is set after the port text, so its SelectedIndexChanged event reloads
-            // the port from the new udpInfo.
+            // The protocol is set before the port text, so the port is stored in the new udpInfo,
+            // from which its SelectedIndexChanged event reloads the port.
             ProtocolModeCbox.SelectedIndex = 0;
+            LocalPortTbox.Text = 1024.ToString();
 
             RstCycleTbox.Text = 60.ToString();
             NetRstEn.Checked = false;

@@ -9,7 +9,7 @@ namespace HpCloudConfig.tool
     /// <summary>
     /// TextBox内容输入设置
     /// </summary>
-    public class InputUtil
+    public static class InputUtil
     {
         /// <summary>
         /// 指定一个TextBox的最小输入数值
@@ -110,7 +110,7 @@ namespace HpCloudConfig.tool
             };
         }
 
-        public static void InputOnlyHex(Sunny.UI.UITextBox textBox)
+        public static void InputOnlyHex(this Sunny.UI.UITextBox textBox)
         {
             textBox.KeyPress += (sender, e) =>
             {
@@ -140,7 +140,7 @@ namespace HpCloudConfig.tool
         /// <summary>
         /// 不输入汉字
         /// </summary>
-        public static void InputNotHanzi(Sunny.UI.UITextBox textBox)
+        public static void InputNotHanzi(this Sunny.UI.UITextBox textBox)
         {
             textBox.KeyPress += (sender, e) =>
             {
@@ -217,7 +217,7 @@ namespace HpCloudConfig.tool
         /// <param name="textBox"></param>
         /// <param name="MinVal"></param>
         /// <param name="MaxVal"></param>
-        public static void TextBoxMinMaxNum(Sunny.UI.UITextBox textBox, int MinVal, int MaxVal, int maxLength)
+        public static void TextBoxMinMaxNum(this Sunny.UI.UITextBox textBox, int MinVal, int MaxVal, int maxLength)
         {
             // An empty box is left empty here, unlike TextBoxMinNum.
             textBox.LostFocus += (sender, e) =>
