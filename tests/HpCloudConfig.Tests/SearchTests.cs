@@ -46,7 +46,8 @@ namespace HpCloudConfig.Tests
         /// </summary>
         static int Requests(SerialPort farEnd)
         {
-            return Regex.Matches(farEnd.ReadExisting(), "\\{\\}\n").Count;
+            // Mono's ReadExisting waits for data when there is none.
+            return farEnd.BytesToRead == 0 ? 0 : Regex.Matches(farEnd.ReadExisting(), "\\{\\}\n").Count;
         }
 
         [Fact]
@@ -103,8 +104,9 @@ namespace HpCloudConfig.Tests
             {
                 farEnd.Open();
                 Assert.Equal("正在搜索...", Search(form, cancelAfter: 1500));
+                Assert.InRange(Requests(farEnd), 1, 2);
                 Thread.Sleep(2500);
-                Assert.Equal(2, Requests(farEnd));
+                Assert.Equal(0, Requests(farEnd));
                 Assert.Equal(HpMessage.MSG_OPEN_UART, Text(form, "OpenBtn"));
                 Click(form, "ReadBtn");
                 Assert.Equal(HpMessage.MSG_UART_NOT_OPEN.Trim(), Text(form, "LogTbox").Trim());

@@ -3,6 +3,8 @@ using HpCloudConfig.model;
 using Sunny.UI;
 using System;
 using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 namespace HpCloudConfig.Tests
@@ -31,6 +33,19 @@ namespace HpCloudConfig.Tests
                 Assert.True(ip.Enabled);
                 Assert.Equal("{\"LAN_IP_MODE\":1,\"LAN_IP\":\"10.1.0.5\",\"LAN_MSK\":\"255.0.0.0\",\"LAN_GW\":\"10.1.0.1\",\"DNS_DEF\":\"\"}", view.GetData());
                 Assert.Equal("请输入DNS服务器" + Environment.NewLine, view.DataValidator());
+            }
+        }
+
+        [Fact]
+        public void LanView_MouseWheelLeavesTheModeAlone()
+        {
+            LanInfoView1 view = new LanInfoView1();
+            using (Ui.Host(view))
+            {
+                UIComboBox mode = Ui.Find<UIComboBox>(view, "LanIpModeCbox");
+                typeof(Control).GetMethod("OnMouseWheel", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(mode, new object[] { new MouseEventArgs(MouseButtons.None, 0, 0, 0, -120) });
+                Assert.Equal(0, mode.SelectedIndex);
             }
         }
 
