@@ -118,10 +118,11 @@ namespace HpCloudConfig
         {
             WorkMode workMode = reply.FromJSON<WorkMode>();
             LanInfoView.InitData(reply.FromJSON<LanInfo>());
+            // The work mode goes first: each later InitData fills the port box for the mode it holds.
+            ServerModeView.InitData(workMode);
             ServerModeView.InitData(reply.FromJSON<TcpServerInfo>());
             ServerModeView.InitData(reply.FromJSON<UdpServerInfo>());
             ServerModeView.InitData(reply.FromJSON<NetAdvanceInfo>());
-            ServerModeView.InitData(workMode);
             UdpClientView.InitData(reply.FromJSON<UdpClientInfo>());
             UdpClientView.InitData(reply.FromJSON<NetAdvanceInfo>());
             WorkModeCbox.SelectedIndex = workMode.SYS_WorkMode == 4 ? 1 : 0;

@@ -3,6 +3,7 @@ using HpCloudConfig.tool;
 using Newtonsoft.Json.Linq;
 using Sunny.UI;
 using System;
+using System.IO.Ports;
 using System.Windows.Forms;
 using Xunit;
 
@@ -82,6 +83,25 @@ namespace HpCloudConfig.Tests
                 Assert.Equal((string)parameters["NET_Reg_Txt"], Text(form, "regTxtTbox"));
                 Assert.True(Ui.Find<ServerModeView1>(form, "ServerModeView").Visible);
                 Assert.Equal("", Text(form, "LogTbox"));
+            }
+        }
+
+        [Fact]
+        public void Read_InUdpServerModeShowsTheUdpPort()
+        {
+            using (new Module())
+            using (HpConfigForm form = ShowWindow())
+            {
+                using (SerialPort module = new SerialPort(Module.PortName) { NewLine = "\n", ReadTimeout = 1000 })
+                {
+                    module.Open();
+                    module.WriteLine("{\"SYS_WorkMode\":3}");
+                    module.ReadLine();
+                }
+                Click(form, "OpenBtn");
+                Click(form, "ReadBtn");
+                Assert.Equal("UDP", Text(form, "ProtocolModeCbox"));
+                Assert.Equal((string)Module.Parameters["UDP_Server_LocalProt"], Text(form, "LocalPortTbox"));
             }
         }
 
