@@ -39,10 +39,10 @@ namespace HpCloudConfig.control
                 Utils.SetComboboxDefFromEnumValue<LanIpMode>(LanIpModeCbox, info.LAN_IP_MODE);
                 if (info.LAN_IP_MODE == 0)
                 {
-                    LanIpTbox.Text = storeInfo.LAN_IP_C;
-                    LanMskTbox.Text = storeInfo.LAN_MSK_C;
-                    LanGwTbox.Text = storeInfo.LAN_GW_C;
-                    LanDnsDefTbox.Text = storeInfo.LAN_DNS_C;
+                    LanIpTbox.Text = info.LAN_IP_C;
+                    LanMskTbox.Text = info.LAN_MSK_C;
+                    LanGwTbox.Text = info.LAN_GW_C;
+                    LanDnsDefTbox.Text = info.LAN_DNS_C;
                 }
                 else { 
                     LanIpTbox.Text = info.LAN_IP;

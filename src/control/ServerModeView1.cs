@@ -110,14 +110,16 @@ namespace HpCloudConfig.control
             if (tcpInfo != null)
             {
                 this.BeginInvoke(new Common.InitDataDelegate(() => {
-                    LocalPortTbox.Text = "" + tcpInfo.TCP_Server_LocalProt;
-                    MaxClientTbox.Text = "" + tcpInfo.TCP_Server_MaxClient;
                     // InitView runs before the combo boxes are given a value because they must be
                     // bound to their enum first. It binds only once, so repeating the call costs
                     // nothing.
                     InitView();
-                    Utils.SetComboboxDefFromEnumValue<TCPServerMaxMode>(MaxModeCbox, tcpInfo.TCP_Server_MaxMode);
+                    // The protocol is picked before the port text, so the text handler stores the
+                    // port in tcpInfo and not in udpInfo.
                     Utils.SetComboboxDefFromEnumValue<ProtocolMode>(ProtocolModeCbox, 1);
+                    LocalPortTbox.Text = "" + tcpInfo.TCP_Server_LocalProt;
+                    MaxClientTbox.Text = "" + tcpInfo.TCP_Server_MaxClient;
+                    Utils.SetComboboxDefFromEnumValue<TCPServerMaxMode>(MaxModeCbox, tcpInfo.TCP_Server_MaxMode);
                 }));
             }
         }
@@ -127,9 +129,9 @@ namespace HpCloudConfig.control
             if (udpInfo != null)
             {
                 this.BeginInvoke(new Common.InitDataDelegate(() => {
-                    LocalPortTbox.Text = "" + udpInfo.UDP_Server_LocalProt;
                     InitView();
                     Utils.SetComboboxDefFromEnumValue<ProtocolMode>(ProtocolModeCbox, 0);
+                    LocalPortTbox.Text = "" + udpInfo.UDP_Server_LocalProt;
                 }));
             }
         }

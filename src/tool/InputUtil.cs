@@ -19,12 +19,14 @@ namespace HpCloudConfig.tool
         public static void TextBoxMinNum(TextBox textBox, int MinVal)
         {
             // Clamps only when focus leaves, so a value can pass below MinVal while it is being
-            // typed. Text must parse as an int here. An empty box becomes "0" first, so with
-            // MinVal 10 an empty box ends as "10".
+            // typed. An empty box becomes "0" first, so with MinVal 10 an empty box ends as "10".
+            // Pasted text that is no number goes to MinVal too; digits too many for an int are
+            // read from their first nine.
             textBox.LostFocus += (sender, e) =>
              {
                  if (textBox.Text == "") textBox.Text = 0.ToString();
-                 int value = int.Parse(textBox.Text);
+                 int value;
+                 if (!int.TryParse(textBox.Text, out value)) value = textBox.Text.All(c => c >= '0' && c <= '9') ? int.Parse(textBox.Text.Substring(0, 9)) : int.MinValue;
                  if (value < MinVal)
                  {
                      textBox.Text = MinVal.ToString();
@@ -38,7 +40,8 @@ namespace HpCloudConfig.tool
             {
                 // Unlike the TextBox overload, an empty box goes straight to MinVal.
                 if (textBox.Text == "") textBox.Text = MinVal.ToString();
-                int value = int.Parse(textBox.Text);
+                int value;
+                if (!int.TryParse(textBox.Text, out value)) value = textBox.Text.All(c => c >= '0' && c <= '9') ? int.Parse(textBox.Text.Substring(0, 9)) : int.MinValue;
                 if (value < MinVal)
                 {
                     textBox.Text = MinVal.ToString();
@@ -54,17 +57,20 @@ namespace HpCloudConfig.tool
         public static void TextBoxMaxNum(TextBox textBox, int MaxVal)
         {
             // Runs on every change. Reassigning Text raises TextChanged again and drops leading
-            // zeros, e.g. "007" becomes "7".
+            // zeros, e.g. "007" becomes "7". Pasted text that is no number counts as empty;
+            // digits too many for an int are read from their first nine.
             textBox.TextChanged += (sender, e) =>
              {
                  if (textBox.Text == "") textBox.Text = 0.ToString();
-                 int value = int.Parse(textBox.Text);
+                 int value;
+                 if (!int.TryParse(textBox.Text, out value)) value = textBox.Text.All(c => c >= '0' && c <= '9') ? int.Parse(textBox.Text.Substring(0, 9)) : 0;
                  textBox.Text = value.ToString();
                  if (value > MaxVal)
                  {
-                     // Over the limit, the text is cut to one digit fewer than MaxVal has: with
-                     // MaxVal 255, "300" becomes "30".
-                     textBox.Text = textBox.Text.Remove(MaxVal.ToString().Length - 1);
+                     // Over the limit, the number is cut to one digit fewer than MaxVal has: with
+                     // MaxVal 255, "300" becomes "30". It is cut from value, since the TextChanged
+                     // raised above may have cut the text already.
+                     textBox.Text = value.ToString().Remove(MaxVal.ToString().Length - 1);
                      textBox.SelectionStart = textBox.Text.Length;
                  }
              };
@@ -75,7 +81,8 @@ namespace HpCloudConfig.tool
             {
                 Console.WriteLine("TextBoxMaxNum");
                 if (textBox.Text == "") textBox.Text = 0.ToString();
-                int value = int.Parse(textBox.Text);
+                int value;
+                if (!int.TryParse(textBox.Text, out value)) value = textBox.Text.All(c => c >= '0' && c <= '9') ? int.Parse(textBox.Text.Substring(0, 9)) : 0;
                 textBox.Text = value.ToString();
                 if (value > MaxVal)
                 {
@@ -150,7 +157,8 @@ namespace HpCloudConfig.tool
                     e.Handled = true;
                 }
             };
-            // Pasted text is cleaned as well: every char outside codes 33 to 126 is removed.
+            // Pasted text is cleaned as well: full-width ASCII (65281 to 65374) becomes its
+            // half-width form, and every other char outside codes 33 to 126 is removed.
             textBox.TextChanged += (sender, e) =>
             {
                 string oldString = textBox.Text;
@@ -158,7 +166,7 @@ namespace HpCloudConfig.tool
                 foreach (char c in oldString.ToCharArray())
                 {
                     int code = (int)c;
-                    if (code >= 33 && code <= 126)
+                    if (code >= 33 && code <= 126 || code > 65280 && code < 65375)
                     {
                         if (code > 65280 && code < 65375)
                             sb.Append((char)(c - 65248));
@@ -194,7 +202,7 @@ namespace HpCloudConfig.tool
                 {
                     int code = (int)c;
                     // CR (13) and LF (10) are kept too, so line breaks survive.
-                    if (code >= 33 && code <= 126 || code == 13||code==10)
+                    if (code >= 33 && code <= 126 || code == 13||code==10 || code > 65280 && code < 65375)
                     {
                         if (code > 65280 && code < 65375)
                             sb.Append((char)(c - 65248));

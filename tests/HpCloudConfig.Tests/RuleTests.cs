@@ -83,5 +83,32 @@ namespace HpCloudConfig.Tests
             box.LoseFocus();
             Assert.Equal("", box.Text);
         }
+
+        [Fact]
+        public void TextBoxMaxNumAndMinNum_TakePastedLettersAndOverlongNumbers()
+        {
+            KeyBox box = new KeyBox(), plain = new KeyBox();
+            InputUtil.TextBoxMaxNum(box, 65535);
+            InputUtil.TextBoxMaxNum((TextBox)plain, 255);
+            box.Text = "abc";
+            Assert.Equal("0", box.Text);
+            box.Text = "99999999999";
+            Assert.Equal("65535", box.Text);
+            plain.Text = "abc";
+            Assert.Equal("0", plain.Text);
+            plain.Text = "99999999999";
+            Assert.Equal("99", plain.Text);
+            plain.Text = "0300";
+            Assert.Equal("30", plain.Text);
+
+            KeyBox low = new KeyBox(), plainLow = new KeyBox();
+            InputUtil.TextBoxMinNum(low, 10);
+            InputUtil.TextBoxMinNum((TextBox)plainLow, 10);
+            low.Text = plainLow.Text = "abc";
+            low.LoseFocus();
+            plainLow.LoseFocus();
+            Assert.Equal("10", low.Text);
+            Assert.Equal("10", plainLow.Text);
+        }
     }
 }
