@@ -12,6 +12,17 @@ namespace HpCloudConfig.tool
     public static class InputUtil
     {
         /// <summary>
+        /// The text as an int. Digits too many for an int are read from their first nine; text
+        /// that is no number gives notNumber.
+        /// </summary>
+        static int ParseNum(string text, int notNumber)
+        {
+            int value;
+            if (int.TryParse(text, out value)) return value;
+            return text.All(c => c >= '0' && c <= '9') ? int.Parse(text.Substring(0, 9)) : notNumber;
+        }
+
+        /// <summary>
         /// 指定一个TextBox的最小输入数值
         /// </summary>
         /// <param name="textBox"></param>
@@ -20,13 +31,11 @@ namespace HpCloudConfig.tool
         {
             // Clamps only when focus leaves, so a value can pass below MinVal while it is being
             // typed. An empty box becomes "0" first, so with MinVal 10 an empty box ends as "10".
-            // Pasted text that is no number goes to MinVal too; digits too many for an int are
-            // read from their first nine.
+            // Pasted text that is no number goes to MinVal too.
             textBox.LostFocus += (sender, e) =>
              {
                  if (textBox.Text == "") textBox.Text = 0.ToString();
-                 int value;
-                 if (!int.TryParse(textBox.Text, out value)) value = textBox.Text.All(c => c >= '0' && c <= '9') ? int.Parse(textBox.Text.Substring(0, 9)) : int.MinValue;
+                 int value = ParseNum(textBox.Text, int.MinValue);
                  if (value < MinVal)
                  {
                      textBox.Text = MinVal.ToString();
@@ -40,8 +49,7 @@ namespace HpCloudConfig.tool
             {
                 // Unlike the TextBox overload, an empty box goes straight to MinVal.
                 if (textBox.Text == "") textBox.Text = MinVal.ToString();
-                int value;
-                if (!int.TryParse(textBox.Text, out value)) value = textBox.Text.All(c => c >= '0' && c <= '9') ? int.Parse(textBox.Text.Substring(0, 9)) : int.MinValue;
+                int value = ParseNum(textBox.Text, int.MinValue);
                 if (value < MinVal)
                 {
                     textBox.Text = MinVal.ToString();
@@ -57,13 +65,11 @@ namespace HpCloudConfig.tool
         public static void TextBoxMaxNum(TextBox textBox, int MaxVal)
         {
             // Runs on every change. Reassigning Text raises TextChanged again and drops leading
-            // zeros, e.g. "007" becomes "7". Pasted text that is no number counts as empty;
-            // digits too many for an int are read from their first nine.
+            // zeros, e.g. "007" becomes "7". Pasted text that is no number counts as empty.
             textBox.TextChanged += (sender, e) =>
              {
                  if (textBox.Text == "") textBox.Text = 0.ToString();
-                 int value;
-                 if (!int.TryParse(textBox.Text, out value)) value = textBox.Text.All(c => c >= '0' && c <= '9') ? int.Parse(textBox.Text.Substring(0, 9)) : 0;
+                 int value = ParseNum(textBox.Text, 0);
                  textBox.Text = value.ToString();
                  if (value > MaxVal)
                  {
@@ -81,8 +87,7 @@ namespace HpCloudConfig.tool
             {
                 Console.WriteLine("TextBoxMaxNum");
                 if (textBox.Text == "") textBox.Text = 0.ToString();
-                int value;
-                if (!int.TryParse(textBox.Text, out value)) value = textBox.Text.All(c => c >= '0' && c <= '9') ? int.Parse(textBox.Text.Substring(0, 9)) : 0;
+                int value = ParseNum(textBox.Text, 0);
                 textBox.Text = value.ToString();
                 if (value > MaxVal)
                 {
