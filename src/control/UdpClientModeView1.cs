@@ -20,7 +20,7 @@ namespace HpCloudConfig.control
         private bool isInitView = false;
         private int regTtypeCboxIndex = -1;
         UdpClientInfo storeInfo = new UdpClientInfo();
-        NetAdvanceInfo storeInfo1 = new NetAdvanceInfo();
+        NetAdvanceInfo netInfo = new NetAdvanceInfo();
         public UdpClientModeView1()
         {
             InitializeComponent();
@@ -98,7 +98,7 @@ namespace HpCloudConfig.control
 
         public void InitData(NetAdvanceInfo info)
         {
-            storeInfo1 = info;
+            netInfo = info;
             this.BeginInvoke(new InitDataDelegate(() =>
             {
                 // InitView is called here because this delegate may run before the Load event.
@@ -196,24 +196,24 @@ namespace HpCloudConfig.control
                 list.Add(JsonUtil.ToJSON(storeInfo));
             }
 
-            if (storeInfo1 != null) {
+            if (netInfo != null) {
 
-                Utils.SetBoolValue(storeInfo1, "NET_Rst_EN", NetRstEn.Checked);
-                Utils.SetBoolValue(storeInfo1, "NET_Heart_EN", heartEnCheckBox.Checked);
-                Utils.SetBoolValue(storeInfo1, "NET_Reg_EN", regEnCheckBox.Checked);
+                Utils.SetBoolValue(netInfo, "NET_Rst_EN", NetRstEn.Checked);
+                Utils.SetBoolValue(netInfo, "NET_Heart_EN", heartEnCheckBox.Checked);
+                Utils.SetBoolValue(netInfo, "NET_Reg_EN", regEnCheckBox.Checked);
 
-                Utils.SetStrValue(storeInfo1, "NET_Heart_Txt", heartTxtTbox.Text);
-                Utils.SetIntValue(storeInfo1, "NET_Heart_Time", heartTimeTbox.Text);
-                Utils.SetBoolValue(storeInfo1, "NET_Heart_Hex", heartHex.Checked);
+                Utils.SetStrValue(netInfo, "NET_Heart_Txt", heartTxtTbox.Text);
+                Utils.SetIntValue(netInfo, "NET_Heart_Time", heartTimeTbox.Text);
+                Utils.SetBoolValue(netInfo, "NET_Heart_Hex", heartHex.Checked);
 
                 // The enum values are looked up from the display text, not the index, so the combo
                 // box items must match the names bound by BindComboboxFromEnum.
-                storeInfo1.NET_Reg_Mode = (int)Utils.GetEnumValue(typeof(RegMode), regModeCbox.Text);
-                storeInfo1.NET_Reg_TType = (int)Utils.GetEnumValue(typeof(RegTType), regTtypeCbox.Text);
-                Utils.SetStrValue(storeInfo1, "NET_Reg_Txt", regTxtTbox.Text);
-                Utils.SetIntValue(storeInfo1, "NET_Rst_Cycle", RstCycleTbox.Text);
+                netInfo.NET_Reg_Mode = (int)Utils.GetEnumValue(typeof(RegMode), regModeCbox.Text);
+                netInfo.NET_Reg_TType = (int)Utils.GetEnumValue(typeof(RegTType), regTtypeCbox.Text);
+                Utils.SetStrValue(netInfo, "NET_Reg_Txt", regTxtTbox.Text);
+                Utils.SetIntValue(netInfo, "NET_Rst_Cycle", RstCycleTbox.Text);
 
-                list.Add(JsonUtil.ToJSON(storeInfo1));
+                list.Add(JsonUtil.ToJSON(netInfo));
             }
             // The work mode object is always added last, even when both settings objects are null.
             list.Add(JsonUtil.ToJSON(new WorkMode(4)));
@@ -229,7 +229,7 @@ namespace HpCloudConfig.control
         public void ResetData()
         {
             storeInfo = new UdpClientInfo();
-            storeInfo1 = new NetAdvanceInfo();
+            netInfo = new NetAdvanceInfo();
 
             RemoteHostATbox.Clear();
             RemoteHostBTbox.Clear();
