@@ -65,7 +65,7 @@ namespace HpCloudConfig.control
             // thread. The caller returns before the boxes are filled.
             this.BeginInvoke(new Common.InitDataDelegate(() => {
                 RstCycleTbox.Text = "" + info.NET_Rst_Cycle;
-                NetRstEn.Checked = info.NET_Rst_EN==1 ? true:false;
+                NetRstEn.Checked = info.NET_Rst_EN == 1;
             }));
         }
 

@@ -208,8 +208,8 @@ namespace HpCloudConfig.control
 
                 // The enum values are looked up from the display text, not the index, so the combo
                 // box items must match the names bound by BindComboboxFromEnum.
-                netInfo.NET_Reg_Mode = (int)Utils.GetEnumValue(typeof(RegMode), regModeCbox.Text);
-                netInfo.NET_Reg_TType = (int)Utils.GetEnumValue(typeof(RegTType), regTtypeCbox.Text);
+                netInfo.NET_Reg_Mode = Utils.GetEnumValue(typeof(RegMode), regModeCbox.Text);
+                netInfo.NET_Reg_TType = Utils.GetEnumValue(typeof(RegTType), regTtypeCbox.Text);
                 Utils.SetStrValue(netInfo, "NET_Reg_Txt", regTxtTbox.Text);
                 Utils.SetIntValue(netInfo, "NET_Rst_Cycle", RstCycleTbox.Text);
 
@@ -283,7 +283,7 @@ namespace HpCloudConfig.control
                     // Index 1 shows the packet as plain text, so stored hex is converted back to
                     // characters. The KeyPress handlers are removed first so the hex-only input
                     // filter no longer blocks ordinary characters.
-                    regTxtTbox.Text = Utils.ConvertHexToString(regTxtTbox.Text).ToString();
+                    regTxtTbox.Text = Utils.ConvertHexToString(regTxtTbox.Text);
                 }
                 regTxtTbox.Enabled = true;
             }
@@ -296,7 +296,7 @@ namespace HpCloudConfig.control
                     // Switching to index 2 converts the current text to hex and cuts it to 200
                     // characters, the same limit as MaxLength in the designer. Any extra
                     // characters are dropped, not wrapped.
-                    string hex = Utils.ConvertStringToHex(regTxtTbox.Text).ToString();
+                    string hex = Utils.ConvertStringToHex(regTxtTbox.Text);
                     if (hex.Length > 200)
                     {
                         regTxtTbox.Text = hex.Substring(0, 200);
@@ -391,7 +391,7 @@ namespace HpCloudConfig.control
                 // Turning hex on converts the existing heartbeat text and cuts it to 200
                 // characters. Both KeyPress and TextChanged handlers are cleared before the
                 // hex-only filter is attached, so the old filters do not run together with it.
-                string hex = Utils.ConvertStringToHex(heartTxtTbox.Text).ToString();
+                string hex = Utils.ConvertStringToHex(heartTxtTbox.Text);
                 if (hex.Length>200)
                 {
                     heartTxtTbox.Text = hex.Substring(0, 200);
@@ -408,7 +408,7 @@ namespace HpCloudConfig.control
                 heartTxtTbox.InputNotHanzi();
                 // Turning hex off clears only KeyPress before the InputNotHanzi filter is added
                 // again, and then decodes the hex back to text.
-                heartTxtTbox.Text = Utils.ConvertHexToString(heartTxtTbox.Text).ToString();
+                heartTxtTbox.Text = Utils.ConvertHexToString(heartTxtTbox.Text);
             }
         }
     }

@@ -170,7 +170,7 @@ namespace HpCloudConfig.tool
                 StringBuilder sb = new StringBuilder();
                 foreach (char c in oldString.ToCharArray())
                 {
-                    int code = (int)c;
+                    int code = c;
                     if (code >= 33 && code <= 126 || code > 65280 && code < 65375)
                     {
                         if (code > 65280 && code < 65375)
@@ -205,7 +205,7 @@ namespace HpCloudConfig.tool
                 StringBuilder sb = new StringBuilder();
                 foreach (char c in oldString.ToCharArray())
                 {
-                    int code = (int)c;
+                    int code = c;
                     // CR (13) and LF (10) are kept too, so line breaks survive.
                     if (code >= 33 && code <= 126 || code == 13||code==10 || code > 65280 && code < 65375)
                     {
@@ -251,7 +251,7 @@ namespace HpCloudConfig.tool
                 string oldString = textBox.Text;
                 foreach (char c in oldString.ToCharArray())
                 {
-                    int code = (int)c;
+                    int code = c;
                     if (code >= 48 && code <= 57)
                     {
                         sb.Append(c);
@@ -299,7 +299,7 @@ namespace HpCloudConfig.tool
             StringBuilder sb = new StringBuilder();
             foreach (char c in s.ToCharArray())
             {
-                int code = (int)c;
+                int code = c;
                 if (code >= 48 && code <= 57)
                 {
                     if (sb.Length==0 && code == 48)

@@ -116,7 +116,7 @@ namespace HpCloudConfig.tool
             if (m.Msg == WM_SYSCOMMAND)
             {
                 // Swallows SC_MOVE system commands. Everything else goes to the default handler.
-                if ((m.WParam.ToInt32()) == (SC_MOVE)) return;
+                if (m.WParam.ToInt32() == SC_MOVE) return;
             }
             base.WndProc(ref m);
         }
