@@ -332,14 +332,14 @@ namespace HpCloudConfig.control
             workMode = new WorkMode(1);
             netInfo = new NetAdvanceInfo();
 
-            MaxClientTbox.Text = 1.ToString();
+            MaxClientTbox.Text = "1";
             MaxModeCbox.SelectedIndex = 0;
             // The protocol is set before the port text, so the port is stored in the new udpInfo,
             // from which its SelectedIndexChanged event reloads the port.
             ProtocolModeCbox.SelectedIndex = 0;
-            LocalPortTbox.Text = 1024.ToString();
+            LocalPortTbox.Text = "1024";
 
-            RstCycleTbox.Text = 60.ToString();
+            RstCycleTbox.Text = "60";
             NetRstEn.Checked = false;
         }
 

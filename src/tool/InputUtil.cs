@@ -34,7 +34,7 @@ namespace HpCloudConfig.tool
             // Pasted text that is no number goes to MinVal too.
             textBox.LostFocus += (sender, e) =>
              {
-                 if (textBox.Text == "") textBox.Text = 0.ToString();
+                 if (textBox.Text == "") textBox.Text = "0";
                  int value = ParseNum(textBox.Text, int.MinValue);
                  if (value < MinVal)
                  {
@@ -68,7 +68,7 @@ namespace HpCloudConfig.tool
             // zeros, e.g. "007" becomes "7". Pasted text that is no number counts as empty.
             textBox.TextChanged += (sender, e) =>
              {
-                 if (textBox.Text == "") textBox.Text = 0.ToString();
+                 if (textBox.Text == "") textBox.Text = "0";
                  int value = ParseNum(textBox.Text, 0);
                  textBox.Text = value.ToString();
                  if (value > MaxVal)
@@ -86,7 +86,7 @@ namespace HpCloudConfig.tool
             textBox.TextChanged += (sender, e) =>
             {
                 Console.WriteLine("TextBoxMaxNum");
-                if (textBox.Text == "") textBox.Text = 0.ToString();
+                if (textBox.Text == "") textBox.Text = "0";
                 int value = ParseNum(textBox.Text, 0);
                 textBox.Text = value.ToString();
                 if (value > MaxVal)
