@@ -37,7 +37,7 @@ namespace HpCloudConfig.control
                 // Changing the selection fires LanIpModeCbox_SelectedIndexChanged, which sets
                 // Enabled and FillColor on the boxes; the assignments below then set the text.
                 Utils.SetComboboxDefFromEnumValue<LanIpMode>(LanIpModeCbox, info.LAN_IP_MODE);
-                if (info.LAN_IP_MODE == 0)
+                if (info.LAN_IP_MODE == (int)LanIpMode.自动获取)
                 {
                     LanIpTbox.Text = info.LAN_IP_C;
                     LanMskTbox.Text = info.LAN_MSK_C;

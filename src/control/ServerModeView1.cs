@@ -77,13 +77,13 @@ namespace HpCloudConfig.control
             {
                 ShowTcpView();
                 InitView();
-                Utils.SetComboboxDefFromEnumValue<ProtocolMode>(ProtocolModeCbox, 1);
+                Utils.SetComboboxDefFromEnumValue<ProtocolMode>(ProtocolModeCbox, (int)ProtocolMode.TCP);
             }
             else if (workMode.SYS_WorkMode == 3)
             {
                 HideTcpView();
                 InitView();
-                Utils.SetComboboxDefFromEnumValue<ProtocolMode>(ProtocolModeCbox, 0);
+                Utils.SetComboboxDefFromEnumValue<ProtocolMode>(ProtocolModeCbox, (int)ProtocolMode.UDP);
             }
         }
         private void Init()
@@ -116,7 +116,7 @@ namespace HpCloudConfig.control
                     InitView();
                     // The protocol is picked before the port text, so the text handler stores the
                     // port in tcpInfo and not in udpInfo.
-                    Utils.SetComboboxDefFromEnumValue<ProtocolMode>(ProtocolModeCbox, 1);
+                    Utils.SetComboboxDefFromEnumValue<ProtocolMode>(ProtocolModeCbox, (int)ProtocolMode.TCP);
                     LocalPortTbox.Text = "" + tcpInfo.TCP_Server_LocalProt;
                     MaxClientTbox.Text = "" + tcpInfo.TCP_Server_MaxClient;
                     Utils.SetComboboxDefFromEnumValue<TCPServerMaxMode>(MaxModeCbox, tcpInfo.TCP_Server_MaxMode);
@@ -130,7 +130,7 @@ namespace HpCloudConfig.control
             {
                 this.BeginInvoke(new Common.InitDataDelegate(() => {
                     InitView();
-                    Utils.SetComboboxDefFromEnumValue<ProtocolMode>(ProtocolModeCbox, 0);
+                    Utils.SetComboboxDefFromEnumValue<ProtocolMode>(ProtocolModeCbox, (int)ProtocolMode.UDP);
                     LocalPortTbox.Text = "" + udpInfo.UDP_Server_LocalProt;
                 }));
             }
