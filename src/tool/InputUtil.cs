@@ -258,16 +258,16 @@ namespace HpCloudConfig.tool
                     }
                 }
                 Console.WriteLine(sb.ToString());
-                string num1 = sb.ToString();
+                string digits = sb.ToString();
                 // Nine digits at most keeps int.Parse below int.MaxValue (999,999,999 <
                 // 2,147,483,647).
-                num1 = num1.Length > 9 ? num1.Substring(0, 9) : num1;
+                digits = digits.Length > 9 ? digits.Substring(0, 9) : digits;
                 string num = "";
-                if (num1.Length > 0)
+                if (digits.Length > 0)
                 {
                     try
                     {
-                        int value = int.Parse(num1);
+                        int value = int.Parse(digits);
                         // Leading zeros vanish through the parse: "0080" becomes "80". With MaxVal
                         // 65535, "70000" becomes "65535".
                         num = value <= MaxVal ? value.ToString() ?? "" : MaxVal.ToString() ?? "";
@@ -310,14 +310,14 @@ namespace HpCloudConfig.tool
                 }
             }
             Console.WriteLine(sb.ToString());
-            string num1 = sb.ToString();
-            num1 = num1.Length > 9 ? num1.Substring(0, 9) : num1;
+            string digits = sb.ToString();
+            digits = digits.Length > 9 ? digits.Substring(0, 9) : digits;
             string num = "";
-            if (num1.Length > 0)
+            if (digits.Length > 0)
             {
                 try
                 {
-                    int value = int.Parse(num1);
+                    int value = int.Parse(digits);
                     num = value <= MaxVal ? value.ToString() ?? "" : MaxVal.ToString() ?? "";
                 }
                 catch (Exception ex)
